@@ -185,7 +185,7 @@ namespace DTREX_2G_Programmer {
 					clearFields();
 					reader.readDTREX2GConfig(ofd.FileName);
 					openFilepath						= ofd.FileName;
-					string[]	tmp						= openFilepath.Split('\\');
+					string[]	tmp						= openFilepath.Split(Path.DirectorySeparatorChar);
 					Text									= tmp[tmp.Length-1] + " - D-TREX 2G Programmer";
 					writeToTREX2GToolStripMenuItem.Enabled = true;
 					fillFields();
@@ -240,7 +240,7 @@ namespace DTREX_2G_Programmer {
 			if (sfd.ShowDialog() == DialogResult.OK) {
 				openFilepath									= sfd.FileName;
 				doSave(openFilepath);
-				string[]	tmp									= openFilepath.Split('\\');
+				string[]	tmp									= openFilepath.Split(Path.DirectorySeparatorChar);
 				Text											= tmp[tmp.Length-1] + " - D-TREX 2G Programmer";
 
 				Properties.Settings.Default.LastConfigDir		= Path.GetDirectoryName(sfd.FileName);

@@ -97,7 +97,7 @@ namespace DTREX_2G_Programmer
         public static String GetCommonDocumentsFolder()
         {
             const int CSIDL_COMMON_DOCUMENTS = 0x002e; // all users' docs folder  
-            var sb = new StringBuilder();
+            var sb = new StringBuilder(260);
             SHGetFolderPath(IntPtr.Zero, CSIDL_COMMON_DOCUMENTS, IntPtr.Zero, 0, sb);
             return sb.ToString();
         }

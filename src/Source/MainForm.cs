@@ -297,9 +297,7 @@ namespace DTREX_2G_Programmer
             //
             // Select working dir
             //
-            workDir = Environment.GetFolderPath( Environment.SpecialFolder.Personal );
-            int d = workDir.LastIndexOf('\\');
-            workDir = workDir.Substring( 0, d ) + "\\Neat\\D-TREX 2G Programmer";
+            workDir = Environment.GetFolderPath( Environment.SpecialFolder.UserProfile ) + "\\Neat\\D-TREX 2G Programmer";
             if ( !Directory.Exists( workDir ) )
                 Directory.CreateDirectory( workDir );
             openFilepath = null;
@@ -359,7 +357,7 @@ namespace DTREX_2G_Programmer
                     {
                         reader.readDTREX2GConfig( startupConfig );
                         openFilepath = startupConfig;
-                        string[] filepathSplit = openFilepath.Split( '\\' );
+                        string[] filepathSplit = openFilepath.Split( Path.DirectorySeparatorChar );
                         this.Text = filepathSplit[ filepathSplit.Length - 1 ] + " - " + formTitle;
                         writeToTREX2GToolStripMenuItem.Enabled = true;
                         fillFields();

@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DTREX_2G_Programmer.Texts;
+using Xunit;
+using static DTREX_2G_Programmer.Tests.Ui;
+
+namespace DTREX_2G_Programmer.Tests
+{
+    public class MainFormTests
+    {
+        static string[] AllTexts(Control control)
+        {
+            return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(AllTexts)).ToArray();
+        }
+
+        static string[] AllMenuTexts(ToolStripItemCollection items)
+        {
+            return items.Cast<ToolStripItem>().SelectMany(i => new[] { i.Text }
+                .Concat(i is ToolStripMenuItem ? AllMenuTexts(((ToolStripMenuItem)i).DropDownItems) : new string[0])).ToArray();
+        }
+
+        [Fact]
+        public void StartShowsDefaultsInEnglishAndAGivenFilesValues()
+        {
+            using (MainForm form = Start())
+            {
+                Assert.Equal("D-TREX 2G Programmer", form.Text);
+                Assert.Equal("System ID", Text(form, "labelSystemSystemID"));
+                Assert.Equal("&File", Menu(form, "fileToolStripMenuItem").Text);
+                Assert.DoesNotContain(AllTexts(form).Concat(AllMenuTexts(form.MainMenuStrip.Items)), t => t.Contains("is undefined"));
+                Assert.Equal("1", Text(form, "unsignedTextboxSystemID"));
+                Assert.Equal("10", Text(form, "unsignedTextboxPersonnelLocationGroupsLimit"));
+                Assert.Equal("Sound", Text(form, "comboBoxSignaltypesSignalType1"));
+            }
+
+            string config = Config(0x1430, 4321, 2, 0x1517, 4, 1);
+            using (MainForm form = Start(config))
+            {
+                Assert.Equal(Path.GetFileName(config) + " - D-TREX 2G Programmer", form.Text);
+                Assert.Equal("4321", Text(form, "unsignedTextboxSystemID"));
+                Assert.Equal("From menu", Text(form, "comboBoxSignaltypesLevelType2"));
+            }
+        }
+
+        [Fact]
+        public void EditsOnEachTabAreSavedAndShownAgainOnOpen()
+        {
+            string config = Config();
+            using (MainForm form = Start(config))
+            {
+                Type(form, 0, "unsignedTextboxSystemID", "1234");
+                Find<CheckBox>(form, "checkBoxAllowChangeUser").Checked = false;
+                Find<ComboBox>(form, "comboBoxFunctionsAssistanceAlarmtype").SelectedIndex = 5;
+                Type(form, 1, "unsignedTextboxIndicationBatteryWarningInterval", "42");
+                Find<ComboBox>(form, "comboBoxSignaltypesLevelType3").SelectedIndex = 3;
+                Find<ComboBox>(form, "comboBoxIndicationsBacklight").SelectedIndex = 0;
+                Type(form, 2, "unsignedTextboxRFIDDoorCode1", "AB12");
+                Find<CheckBox>(form, "checkBoxRFIDPositionZone3").Checked = true;
+                Menu(form, "saveToolStripMenuItem").PerformClick();
+                Assert.Contains(config, Status(form));
+            }
+
+            byte[] saved = File.ReadAllBytes(config);
+            Assert.Equal(1234u, Number(saved, 0x1430, 2));
+            Assert.Equal(0u, Number(saved, 0x1432, 1));
+            Assert.Equal(5u, Number(saved, 0x1452, 1));
+            Assert.Equal(42u, Number(saved, 0x1506, 1));
+            Assert.Equal(3u, Number(saved, 0x151E, 1));
+            Assert.Equal(1u, Number(saved, 0x1502, 1));
+            Assert.Equal(0xAB12u, Number(saved, 0x14C2, 2));
+            Assert.Equal(0x0008u, Number(saved, 0x1485, 2));
+
+            using (MainForm form = Start(config))
+            {
+                Assert.Equal("1234", Text(form, "unsignedTextboxSystemID"));
+                Assert.False(Find<CheckBox>(form, "checkBoxAllowChangeUser").Checked);
+                Assert.Equal("Alarm type 5", Text(form, "comboBoxFunctionsAssistanceAlarmtype"));
+                Assert.Equal("42", Text(form, "unsignedTextboxIndicationBatteryWarningInterval"));
+                Assert.Equal("High", Text(form, "comboBoxSignaltypesLevelType3"));
+                Assert.Equal("Always on", Text(form, "comboBoxIndicationsBacklight"));
+                Assert.Equal("AB12", Text(form, "unsignedTextboxRFIDDoorCode1"));
+                Assert.True(Find<CheckBox>(form, "checkBoxRFIDPositionZone3").Checked);
+            }
+        }
+    }
+}

@@ -1,0 +1,118 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DTREX_2G_Programmer.Tests
+{
+    /// <summary>
+    /// Drives the program's forms as a user would, and makes the configuration files the tests open.
+    /// </summary>
+    static class Ui
+    {
+        public static readonly string DefaultConfig = Path.Combine(Environment.GetEnvironmentVariable("COMMON_DOCUMENTS"),
+            "NEAT", "D-TREX 2G Config", "default.Dtrex2g");
+
+        public static readonly string WorkDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile),
+            "Neat", "D-TREX 2G Programmer");
+
+        public static MainForm Start(string config = null)
+        {
+            MainForm form = new MainForm(config);
+            form.Show();
+            return form;
+        }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public static string Text(Form form, string name)
+        {
+            return form.Controls.Find(name, true)[0].Text;
+        }
+
+        public static ToolStripItem Menu(Form form, string name)
+        {
+            return Menu(form.MainMenuStrip.Items, name);
+        }
+
+        static ToolStripItem Menu(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripItem found = item.Name == name ? item
+                    : item is ToolStripMenuItem ? Menu(((ToolStripMenuItem)item).DropDownItems, name) : null;
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        public static string Status(Form form)
+        {
+            return ((StatusStrip)form.Controls.Find("statusStripBottom", true)[0]).Items[0].Text;
+        }
+
+        /// <summary>Types into a box on the given tab, as a user with the box focused.</summary>
+        public static void Type(Form form, int tab, string name, string text)
+        {
+            Find<TabControl>(form, "tabControlMain").SelectedIndex = tab;
+            Control box = Find<Control>(form, name);
+            Assert.True(box.Focus());
+            box.Text = text;
+        }
+
+        /// <summary>Runs open, which shows a modal form of type T, and closes that form once it is up.</summary>
+        public static T Modal<T>(Action open) where T : Form
+        {
+            T shown = null;
+            EventHandler idle = null;
+            idle = delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible)
+                    {
+                        shown = (T)f;
+                        Application.Idle -= idle;
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            Application.Idle += idle;
+            open();
+            Application.Idle -= idle;
+            return shown;
+        }
+
+        /// <summary>A copy of default.Dtrex2g in a new temp file, with big-endian numbers set at their addresses.</summary>
+        public static string Config(params uint[] addressValueBytes)
+        {
+            byte[] data = File.ReadAllBytes(DefaultConfig);
+            Set(data, addressValueBytes);
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".Dtrex2g");
+            File.WriteAllBytes(path, data);
+            return path;
+        }
+
+        public static void Set(byte[] data, params uint[] addressValueBytes)
+        {
+            for (int i = 0; i < addressValueBytes.Length; i += 3)
+                for (uint b = 0; b < addressValueBytes[i + 2]; b++)
+                    data[addressValueBytes[i] + b] = (byte)(addressValueBytes[i + 1] >> (int)(8 * (addressValueBytes[i + 2] - 1 - b)));
+        }
+
+        public static uint Number(byte[] data, uint address, int bytes)
+        {
+            uint value = 0;
+            for (int i = 0; i < bytes; i++)
+                value = (value << 8) | data[address + i];
+            return value;
+        }
+    }
+}
