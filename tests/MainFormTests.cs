@@ -84,5 +84,108 @@ namespace DTREX_2G_Programmer.Tests
                 Assert.True(Find<CheckBox>(form, "checkBoxRFIDPositionZone3").Checked);
             }
         }
+        [Fact]
+        public void NewLoadsTheDefaultConfiguration()
+        {
+            using (MainForm form = Start(Config(0x1430, 4321, 2)))
+            {
+                Menu(form, "newToolStripMenuItem").PerformClick();
+                Assert.Equal("D-TREX 2G Programmer", form.Text);
+                Assert.Equal("1", Text(form, "unsignedTextboxSystemID"));
+            }
+        }
+
+        [Fact]
+        public void SwedishRelabelsTheScreensKeepsTheChoicesAndIsRemembered()
+        {
+            try
+            {
+                using (MainForm form = Start())
+                {
+                    Find<ComboBox>(form, "comboBoxFunctionsAssistanceAlarmtype").SelectedIndex = 5;
+                    Find<ComboBox>(form, "comboBoxIndicationsBacklight").SelectedIndex = 0;
+                    ToolStripItem swedish = ((ToolStripMenuItem)Menu(form, "languageToolStripMenuItem")).DropDownItems
+                        .Cast<ToolStripItem>().Single(i => i.Text.Replace("&", "") == "Swedish");
+                    swedish.PerformClick();
+
+                    Assert.Equal("System-ID", Text(form, "labelSystemSystemID"));
+                    Assert.Equal("&Arkiv", Menu(form, "fileToolStripMenuItem").Text);
+                    Assert.Equal("Larmtyp 5", Text(form, "comboBoxFunctionsAssistanceAlarmtype"));
+                    Assert.Equal("Larmtyp 5", Find<DataGridView>(form, "dataGridViewAssistanceMenuItems").Rows[0].Cells[0].Value);
+                    Assert.Equal("Alltid på", Text(form, "comboBoxIndicationsBacklight"));
+                    Assert.Equal("Uppgradera firmware", Modal<UpgradeForm>(Menu(form, "firmwareUpgradeToolStripMenuItem").PerformClick).Text);
+                }
+
+                Properties.Settings.Default.Reload();
+                using (MainForm form = Start())
+                {
+                    Assert.Equal("System-ID", Text(form, "labelSystemSystemID"));
+                }
+            }
+            finally
+            {
+                TagContainer.Tags.setLanguage("English");
+                Properties.Settings.Default.Language = "";
+                Properties.Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void ARememberedDefaultConfigurationIsWhatStartAndNewLoad()
+        {
+            try
+            {
+                Properties.Settings.Default.DefaultConfig = Config(0x1430, 999, 2);
+                Properties.Settings.Default.Save();
+                Properties.Settings.Default.Reload();
+                using (MainForm form = Start(Config(0x1430, 4321, 2)))
+                {
+                    Menu(form, "newToolStripMenuItem").PerformClick();
+                    Assert.Equal("999", Text(form, "unsignedTextboxSystemID"));
+                }
+            }
+            finally
+            {
+                Properties.Settings.Default.DefaultConfig = "";
+                Properties.Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void ExitClosesTheWindowAndRemovesTheTempFiles()
+        {
+            MainForm form = Start();
+            string[] temps = { "tmp.bin", "tmpcfg.bin", "out.bin" };
+            foreach (string temp in temps)
+                File.WriteAllText(Path.Combine(WorkDir, temp), "x");
+
+            Menu(form, "exitToolStripMenuItem").PerformClick();
+
+            Assert.False(form.Visible);
+            Assert.DoesNotContain(temps, temp => File.Exists(Path.Combine(WorkDir, temp)));
+        }
+
+        [Fact]
+        public void AboutShowsTheVersionAndTheContactText()
+        {
+            using (MainForm form = Start())
+            {
+                AboutBox about = Modal<AboutBox>(Menu(form, "aboutToolStripMenuItem").PerformClick);
+                Assert.Equal("D-TREX 2G Programmer 1.0.0.0", Text(about, "labelProduct"));
+                Assert.Equal("For support, contact Acme Devices.", Text(about, "labelContact"));
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpgradeOpensTheUpgradeForm()
+        {
+            using (MainForm form = Start())
+            {
+                UpgradeForm upgrade = Modal<UpgradeForm>(Menu(form, "firmwareUpgradeToolStripMenuItem").PerformClick);
+                Assert.Equal("Firmware upgrade", upgrade.Text);
+                Assert.False(Find<Button>(upgrade, "buttonUpgrade").Enabled);
+                Assert.True(form.Enabled);
+            }
+        }
     }
 }

@@ -103,8 +103,13 @@ namespace DTREX_2G_Programmer.Tests
         public static void Set(byte[] data, params uint[] addressValueBytes)
         {
             for (int i = 0; i < addressValueBytes.Length; i += 3)
-                for (uint b = 0; b < addressValueBytes[i + 2]; b++)
-                    data[addressValueBytes[i] + b] = (byte)(addressValueBytes[i + 1] >> (int)(8 * (addressValueBytes[i + 2] - 1 - b)));
+                Set(data, addressValueBytes[i], addressValueBytes[i + 1], addressValueBytes[i + 2]);
+        }
+
+        public static void Set(byte[] data, uint address, uint value, uint bytes)
+        {
+            for (uint b = 0; b < bytes; b++)
+                data[address + b] = (byte)(value >> (int)(8 * (bytes - 1 - b)));
         }
 
         public static uint Number(byte[] data, uint address, int bytes)
