@@ -135,6 +135,45 @@ namespace DTREX_2G_Programmer.Tests
         }
 
         [Fact]
+        public void WithoutAUnitOrWithAnotherProductOrFileTheJobsAreRefusedAndNothingChanges()
+        {
+            string couldNotConnect = "Could not connect to the D-TREX 2G. Check that it is attached by USB and switched on.";
+            using (MainForm form = Start(Config(0x1430, 4321, 2)))
+            {
+                Assert.Equal(new[] { couldNotConnect }, Messages(Menu(form, "readFromTREX2GToolStripMenuItem").PerformClick));
+                Assert.Equal(new[] { couldNotConnect }, Messages(Menu(form, "writeToTREX2GToolStripMenuItem").PerformClick));
+                Assert.Equal("4321", Text(form, "unsignedTextboxSystemID"));
+                Assert.Equal("", Status(form));
+                Assert.False(File.Exists(unit));
+
+                Attach(Config(0x1430, 777, 2), 0x3409, 32, 1);
+                Assert.Equal(new[] { "The attached product is TREX 2G" }, Messages(Menu(form, "readFromTREX2GToolStripMenuItem").PerformClick));
+                Assert.Equal("4321", Text(form, "unsignedTextboxSystemID"));
+                Assert.Equal("", Text(form, "textBoxTechnicalSerialNbr"));
+            }
+
+            File.Delete(unit);
+            string app = Path.GetTempFileName();
+            File.WriteAllBytes(app, new byte[] { 1, 2, 3 });
+            using (UpgradeForm form = new UpgradeForm(WorkDir))
+            {
+                form.Show();
+                Find<TextBox>(form, "textBoxAppSw").Text = app;
+                Assert.Equal(new[] { couldNotConnect }, Messages(Find<Button>(form, "buttonUpgrade").PerformClick));
+                Assert.Equal("", ((StatusStrip)Find<Control>(form, "statusStripUpgrade")).Items[0].Text);
+                Assert.False(File.Exists(unit));
+            }
+
+            MainForm trex = null;
+            Assert.Equal(new[] { "Config file: ?" }, Messages(() => trex = Start(Config(0x1409, 32, 1, 0x1430, 4321, 2))));
+            using (trex)
+            {
+                Assert.Equal("D-TREX 2G Programmer", trex.Text);
+                Assert.Equal("1", Text(trex, "unsignedTextboxSystemID"));
+            }
+        }
+
+        [Fact]
         public void TheParameterAreaSizeCoversTheLastMenuText()
         {
             // Two menu texts: offsets 6 and 15 from the table at 0x1680, the last one 5 characters long.

@@ -85,6 +85,25 @@ namespace DTREX_2G_Programmer.Tests
             }
         }
         [Fact]
+        public void AnEmptiedBoxIsSavedAsItsOldValueAndAnOutOfRangeOneAsTheLimitShown()
+        {
+            string config = Config(0x1430, 4321, 2);
+            using (MainForm form = Start(config))
+            {
+                Type(form, 0, "unsignedTextboxSystemID", "");
+                Assert.Equal(new[] { "The field must not be empty." }, Messages(() => Find<Control>(form, "checkBoxAllowChangeUser").Focus()));
+                Assert.Equal("4321", Text(form, "unsignedTextboxSystemID"));
+                Menu(form, "saveToolStripMenuItem").PerformClick();
+                Assert.Equal(4321u, Number(File.ReadAllBytes(config), 0x1430, 2));
+
+                Assert.Equal(new[] { "The value must be between 1 and 65535." }, Messages(() => Type(form, 0, "unsignedTextboxSystemID", "70000")));
+                Assert.Equal("65535", Text(form, "unsignedTextboxSystemID"));
+                Menu(form, "saveToolStripMenuItem").PerformClick();
+                Assert.Equal(65535u, Number(File.ReadAllBytes(config), 0x1430, 2));
+            }
+        }
+
+        [Fact]
         public void NewLoadsTheDefaultConfiguration()
         {
             using (MainForm form = Start(Config(0x1430, 4321, 2)))

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -69,19 +72,28 @@ namespace DTREX_2G_Programmer.Tests
         /// <summary>Runs open, which shows a modal form of type T, and closes that form once it is up.</summary>
         public static T Modal<T>(Action open) where T : Form
         {
-            T shown = null;
-            EventHandler idle = null;
-            idle = delegate
+            return (T)Modals(open).Single();
+        }
+
+        /// <summary>Runs open and returns the texts of the message boxes that it shows, closing each once it is up.</summary>
+        public static string[] Messages(Action open)
+        {
+            FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
+                .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return Modals(open).Select(box => (string)text.GetValue(box)).ToArray();
+        }
+
+        /// <summary>Runs open and closes each modal form (under Mono a message box is one too) that it shows.</summary>
+        static List<Form> Modals(Action open)
+        {
+            List<Form> shown = new List<Form>();
+            EventHandler idle = delegate
             {
-                foreach (Form f in Application.OpenForms)
+                Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal);
+                if (modal != null)
                 {
-                    if (f is T && f.Visible)
-                    {
-                        shown = (T)f;
-                        Application.Idle -= idle;
-                        f.Close();
-                        return;
-                    }
+                    shown.Add(modal);
+                    modal.Close();
                 }
             };
             Application.Idle += idle;

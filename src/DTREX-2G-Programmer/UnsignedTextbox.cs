@@ -100,6 +100,7 @@ namespace DTREX_2G_Programmer
                     if (val < min) value = min; else value = max;
                     Text = formatNumber(value);
                     SelectAll();
+                    if (setter != null) setter(value);
                 }
             }
 
@@ -145,6 +146,7 @@ namespace DTREX_2G_Programmer
                     value = oldValue;
                     Text = formatNumber(value);
                     SelectAll();
+                    if (setter != null) setter(value);
                     Focus();
                 }
             }
