@@ -84,6 +84,7 @@ namespace DTREX_2G_Programmer.Tests
                 Assert.True(Find<CheckBox>(form, "checkBoxRFIDPositionZone3").Checked);
             }
         }
+
         [Fact]
         public void AnEmptiedBoxIsSavedAsItsOldValueAndAnOutOfRangeOneAsTheLimitShown()
         {
