@@ -354,6 +354,7 @@ namespace DTREX_2G_Programmer
             }
             else
             {
+                int alarmtypeIndex = comboBoxFunctionsAssistanceAlarmtype.SelectedIndex;
                 comboBoxFunctionsAssistanceAlarmtype.Items.Clear();
                 List<string> old_contents_alarmtype = new List<string>();
                 foreach (string str in AssistanceMenuColumnsAlarmtype.Items)
@@ -362,7 +363,7 @@ namespace DTREX_2G_Programmer
                 }
 
                 List<int> indices = new List<int>();
-                for (int i = 0; i < 6; i++)
+                for (int i = 0; i < dataGridViewAssistanceMenuItems.Rows.Count; i++)
                 {
                     DataGridViewComboBoxCell cb = dataGridViewAssistanceMenuItems.Rows[i].Cells[0] as DataGridViewComboBoxCell;
                     string val = (string)cb.Value;
@@ -371,13 +372,13 @@ namespace DTREX_2G_Programmer
 
                 AssistanceMenuColumnsAlarmtype.Items.Clear();
                 AssistanceMenuColumnsAlarmtype.Items.AddRange(static_alarmtypes);
-                for (int i = 0; i < 6; i++)
+                for (int i = 0; i < dataGridViewAssistanceMenuItems.Rows.Count; i++)
                 {
                     DataGridViewComboBoxCell cb = dataGridViewAssistanceMenuItems.Rows[i].Cells[0] as DataGridViewComboBoxCell;
                     cb.Value = static_alarmtypes[indices[i]];
                 }
                 comboBoxFunctionsAssistanceAlarmtype.Items.AddRange(static_alarmtypes);
-                comboBoxFunctionsAssistanceAlarmtype.SelectedIndex = indices[0];
+                comboBoxFunctionsAssistanceAlarmtype.SelectedIndex = alarmtypeIndex;
             }
             
 

@@ -153,6 +153,11 @@ namespace DTREX_2G_Programmer.Tests
             }
 
             File.Delete(unit);
+            // A read from a unit that is gone gives 0, not what an old temp file holds
+            string stale = Path.GetTempFileName();
+            File.WriteAllBytes(stale, new byte[] { 0x22 });
+            Assert.Equal(0u, Communication.readParamFromTrex2G(stale, 0x3409, 1));
+
             string app = Path.GetTempFileName();
             File.WriteAllBytes(app, new byte[] { 1, 2, 3 });
             using (UpgradeForm form = new UpgradeForm(WorkDir))
@@ -171,6 +176,11 @@ namespace DTREX_2G_Programmer.Tests
                 Assert.Equal("D-TREX 2G Programmer", trex.Text);
                 Assert.Equal("1", Text(trex, "unsignedTextboxSystemID"));
             }
+
+            MainForm missing = null;
+            Assert.Equal(new[] { "Config file: ?" }, Messages(() => missing = Start(Path.Combine(WorkDir, "missing.Dtrex2g"))));
+            using (missing)
+                Assert.Equal("1", Text(missing, "unsignedTextboxSystemID"));
         }
 
         [Fact]

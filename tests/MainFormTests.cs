@@ -101,6 +101,13 @@ namespace DTREX_2G_Programmer.Tests
                 Assert.Equal("65535", Text(form, "unsignedTextboxSystemID"));
                 Menu(form, "saveToolStripMenuItem").PerformClick();
                 Assert.Equal(65535u, Number(File.ReadAllBytes(config), 0x1430, 2));
+
+                // Below the minimum is let pass while typing, and refused when the box is left so
+                Assert.Empty(Messages(() => Type(form, 0, "unsignedTextboxSystemID", "0")));
+                Assert.Equal(new[] { "The value must be between 1 and 65535." }, Messages(() => Find<Control>(form, "checkBoxAllowChangeUser").Focus()));
+                Assert.Equal("1", Text(form, "unsignedTextboxSystemID"));
+                Menu(form, "saveToolStripMenuItem").PerformClick();
+                Assert.Equal(1u, Number(File.ReadAllBytes(config), 0x1430, 2));
             }
         }
 
@@ -118,22 +125,22 @@ namespace DTREX_2G_Programmer.Tests
         [Fact]
         public void SwedishRelabelsTheScreensKeepsTheChoicesAndIsRemembered()
         {
+            Func<MainForm, string, ToolStripItem> language = (form, name) => ((ToolStripMenuItem)Menu(form, "languageToolStripMenuItem"))
+                .DropDownItems.Cast<ToolStripItem>().Single(i => i.Text.Replace("&", "") == name);
             try
             {
                 using (MainForm form = Start())
                 {
                     Find<ComboBox>(form, "comboBoxFunctionsAssistanceAlarmtype").SelectedIndex = 5;
                     Find<ComboBox>(form, "comboBoxIndicationsBacklight").SelectedIndex = 0;
-                    ToolStripItem swedish = ((ToolStripMenuItem)Menu(form, "languageToolStripMenuItem")).DropDownItems
-                        .Cast<ToolStripItem>().Single(i => i.Text.Replace("&", "") == "Swedish");
-                    swedish.PerformClick();
+                    language(form, "Swedish").PerformClick();
 
                     Assert.Equal("System-ID", Text(form, "labelSystemSystemID"));
                     Assert.Equal("&Arkiv", Menu(form, "fileToolStripMenuItem").Text);
                     Assert.Equal("Larmtyp 5", Text(form, "comboBoxFunctionsAssistanceAlarmtype"));
                     Assert.Equal("Larmtyp 5", Find<DataGridView>(form, "dataGridViewAssistanceMenuItems").Rows[0].Cells[0].Value);
                     Assert.Equal("Alltid på", Text(form, "comboBoxIndicationsBacklight"));
-                    Assert.Equal("Uppgradera firmware", Modal<UpgradeForm>(Menu(form, "firmwareUpgradeToolStripMenuItem").PerformClick).Text);
+                    Assert.Equal("Uppgradera firmware", Modal(Menu(form, "firmwareUpgradeToolStripMenuItem").PerformClick, (UpgradeForm upgrade) => upgrade.Text));
                 }
 
                 Properties.Settings.Default.Reload();
@@ -141,11 +148,23 @@ namespace DTREX_2G_Programmer.Tests
                 {
                     Assert.Equal("System-ID", Text(form, "labelSystemSystemID"));
                 }
+
+                // With the default configuration gone, no menu rows are loaded; the alarm type chosen stays all the same
+                Properties.Settings.Default.DefaultConfig = Path.Combine(WorkDir, "gone.Dtrex2g");
+                MainForm bare = null;
+                Assert.Contains("gone.Dtrex2g", Messages(() => bare = Start()).Single());
+                using (bare)
+                {
+                    Find<ComboBox>(bare, "comboBoxFunctionsAssistanceAlarmtype").SelectedIndex = 5;
+                    language(bare, "English").PerformClick();
+                    Assert.Equal("Alarm type 5", Text(bare, "comboBoxFunctionsAssistanceAlarmtype"));
+                }
             }
             finally
             {
                 TagContainer.Tags.setLanguage("English");
                 Properties.Settings.Default.Language = "";
+                Properties.Settings.Default.DefaultConfig = "";
                 Properties.Settings.Default.Save();
             }
         }
@@ -190,9 +209,9 @@ namespace DTREX_2G_Programmer.Tests
         {
             using (MainForm form = Start())
             {
-                AboutBox about = Modal<AboutBox>(Menu(form, "aboutToolStripMenuItem").PerformClick);
-                Assert.Equal("D-TREX 2G Programmer 1.0.0.0", Text(about, "labelProduct"));
-                Assert.Equal("For support, contact Acme Devices.", Text(about, "labelContact"));
+                string[] texts = Modal(Menu(form, "aboutToolStripMenuItem").PerformClick,
+                    (AboutBox about) => new[] { Text(about, "labelProduct"), Text(about, "labelContact") });
+                Assert.Equal(new[] { "D-TREX 2G Programmer 1.0.0.0", "For support, contact Acme Devices." }, texts);
             }
         }
 
@@ -201,9 +220,9 @@ namespace DTREX_2G_Programmer.Tests
         {
             using (MainForm form = Start())
             {
-                UpgradeForm upgrade = Modal<UpgradeForm>(Menu(form, "firmwareUpgradeToolStripMenuItem").PerformClick);
-                Assert.Equal("Firmware upgrade", upgrade.Text);
-                Assert.False(Find<Button>(upgrade, "buttonUpgrade").Enabled);
+                object[] seen = Modal(Menu(form, "firmwareUpgradeToolStripMenuItem").PerformClick,
+                    (UpgradeForm upgrade) => new object[] { upgrade.Text, Find<Button>(upgrade, "buttonUpgrade").Enabled });
+                Assert.Equal(new object[] { "Firmware upgrade", false }, seen);
                 Assert.True(form.Enabled);
             }
         }

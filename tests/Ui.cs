@@ -69,10 +69,12 @@ namespace DTREX_2G_Programmer.Tests
             box.Text = text;
         }
 
-        /// <summary>Runs open, which shows a modal form of type T, and closes that form once it is up.</summary>
-        public static T Modal<T>(Action open) where T : Form
+        /// <summary>Runs open, which shows a modal form of type T, and returns what read gives of that form while it is up.</summary>
+        public static R Modal<T, R>(Action open, Func<T, R> read) where T : Form
         {
-            return (T)Modals(open).Single();
+            R result = default(R);
+            Assert.IsType<T>(Modals(open, modal => result = read((T)modal)).Single());
+            return result;
         }
 
         /// <summary>Runs open and returns the texts of the message boxes that it shows, closing each once it is up.</summary>
@@ -80,11 +82,11 @@ namespace DTREX_2G_Programmer.Tests
         {
             FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
                 .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            return Modals(open).Select(box => (string)text.GetValue(box)).ToArray();
+            return Modals(open, null).Select(box => (string)text.GetValue(box)).ToArray();
         }
 
-        /// <summary>Runs open and closes each modal form (under Mono a message box is one too) that it shows.</summary>
-        static List<Form> Modals(Action open)
+        /// <summary>Runs open and closes each modal form (under Mono a message box is one too) that it shows, after up sees it.</summary>
+        static List<Form> Modals(Action open, Action<Form> up)
         {
             List<Form> shown = new List<Form>();
             EventHandler idle = delegate
@@ -93,6 +95,8 @@ namespace DTREX_2G_Programmer.Tests
                 if (modal != null)
                 {
                     shown.Add(modal);
+                    if (up != null)
+                        up(modal);
                     modal.Close();
                 }
             };

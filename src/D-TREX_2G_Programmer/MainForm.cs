@@ -464,6 +464,7 @@ namespace DTREX_2G_Programmer {
 			this.Enabled										= false;
 			UpgradeForm ufrm									= new UpgradeForm(workDir);
 			ufrm.ShowDialog();
+			ufrm.Dispose();
 			this.Enabled										= true;
 		}
 
@@ -475,6 +476,7 @@ namespace DTREX_2G_Programmer {
 		{
 			AboutBox about										= new AboutBox(TagContainer.Tags["ABOUT-CONTACT"]);
 			about.ShowDialog();
+			about.Dispose();
 		}
 
 		//===============================
@@ -640,6 +642,7 @@ namespace DTREX_2G_Programmer {
 		{
 			if (dataGridViewAssistanceMenuItems.CurrentCell.ColumnIndex == 0) {
 				ComboBox		tmpCombo					= e.Control as ComboBox;
+				tmpCombo.SelectedIndexChanged				-= new EventHandler(tmpComboBox_SelectedIndexChanged);
 				tmpCombo.SelectedIndexChanged				+= new EventHandler(tmpComboBox_SelectedIndexChanged);
 			}
 		}

@@ -90,7 +90,7 @@ namespace DTREX_2G_Programmer
                 if (hex) Util.parseHex(Text, out val);
                 else Util.parseDec(Text, out val);
 
-                if (val >= min && val <= max)
+                if (val <= max && (val >= min || Focused)) //below min while typing is checked on leave
                 {
                     value = val;
                 }
@@ -152,6 +152,12 @@ namespace DTREX_2G_Programmer
             }
             else //not empty field
             {
+                if (value < min)
+                {
+                    MessageBox.Show(TagContainer.Tags["INFO-VALUE_MUST_BE_BETWEEN"].Trim() + " " + formatNumber(min) + " " + TagContainer.Tags["INFO-AND"] + " " + formatNumber(max)+".", TagContainer.Tags["ERROR-ILLEGAL_VALUE"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    value = min;
+                    if (setter != null) setter(value);
+                }
                 if (allowEmpty && value == 0) Text = "";
                 else Text = formatNumber(value);
             }

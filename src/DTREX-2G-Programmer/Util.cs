@@ -129,12 +129,13 @@ namespace DTREX_2G_Programmer
         private static bool VC2008RedistFound()
         {
             const string uninstallKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
-            var rk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(uninstallKey);
             // Loop through (32-bit) programs in the Uninstall key...
+            using (var rk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(uninstallKey))
             foreach (var keyName in rk.GetSubKeyNames())
             {
                 var key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(uninstallKey + "\\" + keyName);
                 var displayName = key.GetValue("DisplayName") as string;
+                key.Close();
                 // Check whether the display name contains "C++"...
                 if (displayName != null && displayName.Contains("Microsoft Visual C++ 2008 Redistributable"))
                 {

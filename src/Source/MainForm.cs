@@ -344,7 +344,7 @@ namespace DTREX_2G_Programmer
 
             if ( startupConfig != null )
             {
-                if ( Path.GetExtension( startupConfig ).Equals(".Dtrex2g") )
+                if ( Path.GetExtension( startupConfig ).Equals(".Dtrex2g", StringComparison.OrdinalIgnoreCase) )
                 {
 
                     if ( !reader.isDTREX2GConfigValid( startupConfig ) )
@@ -362,6 +362,12 @@ namespace DTREX_2G_Programmer
                         writeToTREX2GToolStripMenuItem.Enabled = true;
                         fillFields();
                     }
+                }
+                else
+                {
+                    MessageBox.Show( TagContainer.Tags["INFO-CONFIG_FILE"].Trim() + ": ?",
+                        TagContainer.Tags["ERROR"] , MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    createNewConfiguration();
                 }
             }
             else
@@ -415,6 +421,8 @@ namespace DTREX_2G_Programmer
             subKey = subKey.OpenSubKey( @"Software\NEAT\D-TREX 2G Programmer" );
 
             int installEnvId = subKey != null ? int.Parse( ( string ) subKey.GetValue( "Install Language Code", "1033" ) ) : 1033;
+            if ( subKey != null )
+                subKey.Close();
 
             if ( lcids.ContainsKey( installEnvId ) )
                 return lcids[ installEnvId ];

@@ -20,7 +20,7 @@ namespace DTREX_2G_Programmer.Texts
             foreach (FileInfo file in langFiles)
             {
                 //trim away the .lang extension
-                returnValue.Add(file.Name.Split('.')[0]);
+                returnValue.Add(Path.GetFileNameWithoutExtension(file.Name));
             }
             //sort the list of languages in alphabetic order, much nicer in the menu
             returnValue.Sort();

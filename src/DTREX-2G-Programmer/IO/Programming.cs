@@ -79,6 +79,7 @@ namespace DTREX_2G_Programmer.IO
             if (ret != 0)
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-CLOCK_SYNC_PROBLEM"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             UnsafeNativeMethods.disconnect();
@@ -102,6 +103,7 @@ namespace DTREX_2G_Programmer.IO
             if (ret != 0)
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-RESET_FAILED"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             System.Threading.Thread.Sleep(3000);
@@ -127,6 +129,7 @@ namespace DTREX_2G_Programmer.IO
             if (ret != 0)
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-WRITE_PROBLEM"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             UnsafeNativeMethods.disconnect();
@@ -153,6 +156,7 @@ namespace DTREX_2G_Programmer.IO
             if (ret != 0)
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-READ_PROBLEM"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             //else
@@ -167,6 +171,8 @@ namespace DTREX_2G_Programmer.IO
             if (ret != 0)
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-WRITE_PROBLEM"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.IO.File.Delete(workDir + "\\ro1.bin");
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
 
@@ -192,6 +198,7 @@ namespace DTREX_2G_Programmer.IO
             if (ret != 0)
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-START_FAILED"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             UnsafeNativeMethods.disconnect();
@@ -216,6 +223,7 @@ namespace DTREX_2G_Programmer.IO
             if (ret != 0)
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-WRITE_PROBLEM"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             //do a soft reset of the unit to make it ready for an immediate application download
@@ -226,6 +234,7 @@ namespace DTREX_2G_Programmer.IO
                 //meaning that the "App configuration did not succeed" warning will be displayed and the dev will have to
                 //simply do that step manually by pressing on s1 while the unit is starting up
                 MessageBox.Show(TagContainer.Tags["ERROR-RESET_FAILED"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             UnsafeNativeMethods.disconnect();
@@ -243,6 +252,7 @@ namespace DTREX_2G_Programmer.IO
             if (ret != 0)
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-READ_PROBLEM"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             //else
@@ -255,6 +265,8 @@ namespace DTREX_2G_Programmer.IO
             if (ret != 0)
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-WRITE_PROBLEM"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.IO.File.Delete(workDir + "\\ro1.bin");
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             System.IO.File.Delete(workDir + "\\ro1.bin");
@@ -279,6 +291,7 @@ namespace DTREX_2G_Programmer.IO
             if (ret != 0)
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-READ_PROBLEM"], TagContainer.Tags["ERROR"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnsafeNativeMethods.disconnect();
                 return 0;
             }
             //else

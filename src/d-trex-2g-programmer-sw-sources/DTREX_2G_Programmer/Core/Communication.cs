@@ -56,7 +56,8 @@ namespace DTREX_2G_Programmer.IO
 
         public static uint readParamFromTrex2G(string tmpFile, uint param, uint length)
         {
-            readFromTrex2G(tmpFile, param, length);
+            if (readFromTrex2G(tmpFile, param, length) != NEATHID_NO_ERROR)
+                return 0;
             return FileIO.readNumber(tmpFile, (int)length);
         }
 

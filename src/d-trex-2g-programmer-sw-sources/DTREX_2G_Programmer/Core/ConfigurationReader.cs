@@ -15,6 +15,10 @@ namespace DTREX_2G_Programmer.IO
 
         public bool isDTREX2GConfigValid(string path)
         {
+            if (!File.Exists(path))
+            {
+                return false;
+            }
             FileStream fs = File.OpenRead(path);
             uint prodnbr = FileIO.readNumber(fs, Constants.PARAM_PRODUCT_NUMBER, 1);
             fs.Close();

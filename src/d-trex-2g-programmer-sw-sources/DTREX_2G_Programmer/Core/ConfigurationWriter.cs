@@ -152,8 +152,8 @@ namespace DTREX_2G_Programmer.IO
             }
             tmpCfg.Seek(start, SeekOrigin.Begin);
             byte[] buf = new byte[end - start + 1];
-            tmpCfg.Read(buf, 0, (int)(end - start));
-            fs.Write(buf, 0, (int)(end - start));
+            tmpCfg.Read(buf, 0, buf.Length);
+            fs.Write(buf, 0, buf.Length);
             tmpCfg.Close();
 
             
