@@ -1,18 +1,3 @@
-using System;
-using System.Windows.Forms;
-using System.Drawing;
-using System.IO.Ports;
-using System.IO;
-using System.Drawing.Text;
-using System.Resources;
-using System.Text.RegularExpressions;
-using System.ComponentModel;
-using System.Windows.Forms.VisualStyles;
-using System.Xml.XPath;
-using System.Collections.Generic;
-
-#pragma warning disable 0219
-
 namespace DTREX_2G_Programmer
 {
     public partial class MainForm : System.Windows.Forms.Form
@@ -2870,17 +2855,6 @@ namespace DTREX_2G_Programmer
             this.statusStripBottom.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
-        }
-    }
-
-    static class Program
-    {
-        [STAThread]
-        static void Main(string[] args)
-        {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new MainForm(args.Length > 0 ? args[0] : null));
         }
     }
 }
