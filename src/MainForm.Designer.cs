@@ -427,7 +427,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxAllowChangeUser.Size = new System.Drawing.Size(15, 14);
             this.checkBoxAllowChangeUser.TabIndex = 9;
             this.checkBoxAllowChangeUser.UseVisualStyleBackColor = true;
-            this.checkBoxAllowChangeUser.CheckedChanged += new System.EventHandler(this.checkBoxAllowUserChange_CheckedChanged);
+            this.checkBoxAllowChangeUser.CheckedChanged += new System.EventHandler(this.checkBoxAllowChangeUser_CheckedChanged);
             // 
             // labelSystemGroupAutoLogin
             // 
@@ -667,7 +667,7 @@ namespace DTREX_2G_Programmer
             this.comboBoxFunctionsDateformat.Name = "comboBoxFunctionsDateformat";
             this.comboBoxFunctionsDateformat.Size = new System.Drawing.Size(140, 21);
             this.comboBoxFunctionsDateformat.TabIndex = 2;
-            this.comboBoxFunctionsDateformat.SelectedIndexChanged += new System.EventHandler(this.comboBoxFunctionsDateformat_SelectedIndexChanged_1);
+            this.comboBoxFunctionsDateformat.SelectedIndexChanged += new System.EventHandler(this.comboBoxFunctionsDateformat_SelectedIndexChanged);
             // 
             // labelMiscDateformat
             // 
@@ -746,7 +746,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxFunctionsAssistanceMenuEnabled.Size = new System.Drawing.Size(15, 14);
             this.checkBoxFunctionsAssistanceMenuEnabled.TabIndex = 4;
             this.checkBoxFunctionsAssistanceMenuEnabled.UseVisualStyleBackColor = true;
-            this.checkBoxFunctionsAssistanceMenuEnabled.CheckedChanged += new System.EventHandler(this.checkBoxFunctionsAssistanceMenuEnabled_CheckedChanged_1);
+            this.checkBoxFunctionsAssistanceMenuEnabled.CheckedChanged += new System.EventHandler(this.checkBoxFunctionsAssistanceMenuEnabled_CheckedChanged);
             // 
             // comboBoxFunctionsAssistanceAlarmtype
             // 
@@ -756,7 +756,7 @@ namespace DTREX_2G_Programmer
             this.comboBoxFunctionsAssistanceAlarmtype.Name = "comboBoxFunctionsAssistanceAlarmtype";
             this.comboBoxFunctionsAssistanceAlarmtype.Size = new System.Drawing.Size(140, 21);
             this.comboBoxFunctionsAssistanceAlarmtype.TabIndex = 3;
-            this.comboBoxFunctionsAssistanceAlarmtype.SelectedIndexChanged += new System.EventHandler(this.comboBoxFunctionsAssistanceAlarmtype_SelectedIndexChanged_1);
+            this.comboBoxFunctionsAssistanceAlarmtype.SelectedIndexChanged += new System.EventHandler(this.comboBoxFunctionsAssistanceAlarmtype_SelectedIndexChanged);
             // 
             // labelAssistanceMenuEnabled
             // 
@@ -783,8 +783,8 @@ namespace DTREX_2G_Programmer
             this.maskedTextBoxFunctionsAssistanceButtonDelay.Name = "maskedTextBoxFunctionsAssistanceButtonDelay";
             this.maskedTextBoxFunctionsAssistanceButtonDelay.Size = new System.Drawing.Size(100, 20);
             this.maskedTextBoxFunctionsAssistanceButtonDelay.TabIndex = 0;
-            this.maskedTextBoxFunctionsAssistanceButtonDelay.TextChanged += new System.EventHandler(this.maskedTextBoxFunctionsAssistanceButtonDelay_TextChanged_1);
-            this.maskedTextBoxFunctionsAssistanceButtonDelay.Leave += new System.EventHandler(this.maskedTextBoxFunctionsAssistanceButtonDelay_Leave_1);
+            this.maskedTextBoxFunctionsAssistanceButtonDelay.TextChanged += new System.EventHandler(this.maskedTextBoxFunctionsAssistanceButtonDelay_TextChanged);
+            this.maskedTextBoxFunctionsAssistanceButtonDelay.Leave += new System.EventHandler(this.maskedTextBoxFunctionsAssistanceButtonDelay_Leave);
             // 
             // labelAssistanceButtonDelay
             // 
@@ -818,9 +818,9 @@ namespace DTREX_2G_Programmer
             this.dataGridViewAssistanceMenuItems.TabIndex = 0;
             this.dataGridViewAssistanceMenuItems.TabStop = false;
             this.dataGridViewAssistanceMenuItems.Visible = false;
-            this.dataGridViewAssistanceMenuItems.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewFunctionsAssistanceMenuItems_CellEndEdit_1);
-            this.dataGridViewAssistanceMenuItems.CurrentCellDirtyStateChanged += new System.EventHandler(this.dataGridViewFunctionsAssistanceMenuItems_CurrentCellDirtyStateChanged_1);
-            this.dataGridViewAssistanceMenuItems.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridViewFunctionsAssistanceMenuItems_EditingControlShowing_1);
+            this.dataGridViewAssistanceMenuItems.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewAssistanceMenuItems_CellEndEdit);
+            this.dataGridViewAssistanceMenuItems.CurrentCellDirtyStateChanged += new System.EventHandler(this.dataGridViewAssistanceMenuItems_CurrentCellDirtyStateChanged);
+            this.dataGridViewAssistanceMenuItems.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridViewAssistanceMenuItems_EditingControlShowing);
             // 
             // AssistanceMenuColumnsAlarmtype
             // 
@@ -1422,7 +1422,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZoneF.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZoneF.TabIndex = 23;
             this.checkBoxRFIDDoorZoneF.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZoneF.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZoneF.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // checkBoxRFIDDoorZoneE
             // 
@@ -1432,7 +1432,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZoneE.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZoneE.TabIndex = 22;
             this.checkBoxRFIDDoorZoneE.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZoneE.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZoneE.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // checkBoxRFIDDoorZoneD
             // 
@@ -1442,7 +1442,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZoneD.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZoneD.TabIndex = 21;
             this.checkBoxRFIDDoorZoneD.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZoneD.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZoneD.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // checkBoxRFIDDoorZoneC
             // 
@@ -1452,7 +1452,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZoneC.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZoneC.TabIndex = 20;
             this.checkBoxRFIDDoorZoneC.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZoneC.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZoneC.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // checkBoxRFIDDoorZoneB
             // 
@@ -1462,7 +1462,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZoneB.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZoneB.TabIndex = 19;
             this.checkBoxRFIDDoorZoneB.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZoneB.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZoneB.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // checkBoxRFIDDoorZoneA
             // 
@@ -1472,7 +1472,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZoneA.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZoneA.TabIndex = 18;
             this.checkBoxRFIDDoorZoneA.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZoneA.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZoneA.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // checkBoxRFIDDoorZone9
             // 
@@ -1482,7 +1482,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZone9.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZone9.TabIndex = 17;
             this.checkBoxRFIDDoorZone9.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZone9.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZone9.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // checkBoxRFIDDoorZone8
             // 
@@ -1492,7 +1492,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZone8.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZone8.TabIndex = 16;
             this.checkBoxRFIDDoorZone8.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZone8.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZone8.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // labelRFIDDoorZoneF
             // 
@@ -1662,7 +1662,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZone7.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZone7.TabIndex = 15;
             this.checkBoxRFIDDoorZone7.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZone7.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZone7.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // labelRFIDDoorZone0
             // 
@@ -1682,7 +1682,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZone6.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZone6.TabIndex = 14;
             this.checkBoxRFIDDoorZone6.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZone6.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZone6.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // labelRFIDDoorZone1
             // 
@@ -1702,7 +1702,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZone5.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZone5.TabIndex = 13;
             this.checkBoxRFIDDoorZone5.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZone5.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZone5.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // labelRFIDDoorZone2
             // 
@@ -1722,7 +1722,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZone4.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZone4.TabIndex = 12;
             this.checkBoxRFIDDoorZone4.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZone4.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZone4.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // labelRFIDDoorZone3
             // 
@@ -1742,7 +1742,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZone3.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZone3.TabIndex = 11;
             this.checkBoxRFIDDoorZone3.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZone3.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZone3.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // labelRFIDDoorZone4
             // 
@@ -1762,7 +1762,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZone2.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZone2.TabIndex = 10;
             this.checkBoxRFIDDoorZone2.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZone2.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZone2.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // labelRFIDDoorZone5
             // 
@@ -1782,7 +1782,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZone1.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZone1.TabIndex = 9;
             this.checkBoxRFIDDoorZone1.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZone1.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZone1.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // labelRFIDDoorZone6
             // 
@@ -1802,7 +1802,7 @@ namespace DTREX_2G_Programmer
             this.checkBoxRFIDDoorZone0.Size = new System.Drawing.Size(15, 14);
             this.checkBoxRFIDDoorZone0.TabIndex = 8;
             this.checkBoxRFIDDoorZone0.UseVisualStyleBackColor = true;
-            this.checkBoxRFIDDoorZone0.CheckedChanged += new System.EventHandler(this.checkBoxRFIDAlarmZone_CheckedChanged);
+            this.checkBoxRFIDDoorZone0.CheckedChanged += new System.EventHandler(this.checkBoxRFIDDoorZone_CheckedChanged);
             // 
             // labelRFIDDoorZone7
             // 

@@ -486,7 +486,7 @@ namespace DTREX_2G_Programmer {
 		// 'Allow change of user' checkboxes. Inverted relationship
 		//----------------------------------------------------------
 
-		private void checkBoxAllowUserChange_CheckedChanged(object sender, EventArgs e)
+		private void checkBoxAllowChangeUser_CheckedChanged(object sender, EventArgs e)
 		{
 			device.allowChangeUser						= (checkBoxAllowChangeUser.Checked ? (uint)1 : (uint)0);
 			unsignedTextboxFixedUserID.Enabled			= !checkBoxAllowChangeUser.Checked;
@@ -563,7 +563,7 @@ namespace DTREX_2G_Programmer {
 		// Date format
 		//-------------
 
-		private void comboBoxFunctionsDateformat_SelectedIndexChanged_1(object sender, EventArgs e)
+		private void comboBoxFunctionsDateformat_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			uint	idx										= (uint)comboBoxFunctionsDateformat.SelectedIndex;
 			if (idx < 3) {
@@ -580,7 +580,7 @@ namespace DTREX_2G_Programmer {
 		//==========================================================================================
 		// AssistanceButtonDelay
 		//-----------------------
-		private void maskedTextBoxFunctionsAssistanceButtonDelay_TextChanged_1(object sender, EventArgs e)
+		private void maskedTextBoxFunctionsAssistanceButtonDelay_TextChanged(object sender, EventArgs e)
 		{
 			float num;
 			if (maskedTextBoxFunctionsAssistanceButtonDelay.Text.Length > 0 && float.TryParse( maskedTextBoxFunctionsAssistanceButtonDelay.Text, out num)) {
@@ -589,7 +589,7 @@ namespace DTREX_2G_Programmer {
 		}
 
 		//==========================================================================================
-		private void maskedTextBoxFunctionsAssistanceButtonDelay_Leave_1(object sender, EventArgs e)
+		private void maskedTextBoxFunctionsAssistanceButtonDelay_Leave(object sender, EventArgs e)
 		{
 			maskedTextBoxFunctionsAssistanceButtonDelay.Text	= ((float)device.assistanceButtonDelay / 10).ToString("F1");
 		}
@@ -603,7 +603,7 @@ namespace DTREX_2G_Programmer {
 		// Alert Type
 		// -------------------------------------------------------------------------------
 
-		private void comboBoxFunctionsAssistanceAlarmtype_SelectedIndexChanged_1(object sender, EventArgs e)
+		private void comboBoxFunctionsAssistanceAlarmtype_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (dataGridViewAssistanceMenuItems.Rows.Count > 0) {
 				DataGridViewComboBoxCell	dgvcbcell		= dataGridViewAssistanceMenuItems.Rows[0].Cells[0] as DataGridViewComboBoxCell;
@@ -618,7 +618,7 @@ namespace DTREX_2G_Programmer {
 		//-----------------------
 
 		#region
-		private void checkBoxFunctionsAssistanceMenuEnabled_CheckedChanged_1(object sender, EventArgs e)
+		private void checkBoxFunctionsAssistanceMenuEnabled_CheckedChanged(object sender, EventArgs e)
 		{
 			dataGridViewAssistanceMenuItems.Enabled			= checkBoxFunctionsAssistanceMenuEnabled.Checked;
 			dataGridViewAssistanceMenuItems.Visible			= checkBoxFunctionsAssistanceMenuEnabled.Checked;
@@ -628,7 +628,7 @@ namespace DTREX_2G_Programmer {
 			device.assistanceMenuEnabled					= (checkBoxFunctionsAssistanceMenuEnabled.Checked ? (uint)1 : (uint)0);
 		}
 
-		private void dataGridViewFunctionsAssistanceMenuItems_CurrentCellDirtyStateChanged_1(object sender, EventArgs e)
+		private void dataGridViewAssistanceMenuItems_CurrentCellDirtyStateChanged(object sender, EventArgs e)
 		{
 			// Makes the ComboBox redraw immediately
 			int			columnindex							= dataGridViewAssistanceMenuItems.CurrentCell.ColumnIndex;
@@ -638,7 +638,7 @@ namespace DTREX_2G_Programmer {
 		}
 
 		// Used to commit only the combo of the assistance menu
-		private void dataGridViewFunctionsAssistanceMenuItems_EditingControlShowing_1(object sender, DataGridViewEditingControlShowingEventArgs e)
+		private void dataGridViewAssistanceMenuItems_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
 		{
 			if (dataGridViewAssistanceMenuItems.CurrentCell.ColumnIndex == 0) {
 				ComboBox		tmpCombo					= e.Control as ComboBox;
@@ -658,7 +658,7 @@ namespace DTREX_2G_Programmer {
 			}
 		}
 
-		private void dataGridViewFunctionsAssistanceMenuItems_CellEndEdit_1(object sender, DataGridViewCellEventArgs e)
+		private void dataGridViewAssistanceMenuItems_CellEndEdit(object sender, DataGridViewCellEventArgs e)
 		{
 			int					nbrRow						= e.RowIndex;
 			int					nbrCol						= e.ColumnIndex;
@@ -799,7 +799,7 @@ namespace DTREX_2G_Programmer {
 			device.rfidExtendedMessages						= (uint)(checkBoxRFIDTxExtended.Checked ? 1 : 0);
 		}
 
-		private void checkBoxRFIDAlarmZone_CheckedChanged(object sender, EventArgs e)
+		private void checkBoxRFIDDoorZone_CheckedChanged(object sender, EventArgs e)
 		{
 			uint				zone						= 0;
 			foreach (CheckBox box in rfidDoorZoneBoxes) {
