@@ -251,27 +251,27 @@ namespace DTREX_2G_Programmer
             this.labelRFIDTxExtended.Text = TagContainer.Tags["RFID-TRANSMIT_EXTENDED"];
             this.labelRFIDFieldPresentTimeout.Text = TagContainer.Tags["RFID-FIELD_PRESENT_TIMEOUT"];
             this.groupBoxRFIDDoorOpening.Text = TagContainer.Tags["RFID-DOOR_OPENING"];
-            uint tmpDoorCodeCounter = 1;
+            uint labelNumber = 1;
             foreach (Label label in rfidDoorCodeLabels)
             {
-                label.Text = TagContainer.Tags["CODE"].Trim() + " " + (tmpDoorCodeCounter++).ToString();
+                label.Text = TagContainer.Tags["CODE"].Trim() + " " + (labelNumber++).ToString();
             }
-            tmpDoorCodeCounter = 0;
+            labelNumber = 0;
             foreach (Label label in rfidDoorZoneLabels)
             {
-                label.Text = TagContainer.Tags["ZONE"].Trim() + " " + (tmpDoorCodeCounter++).ToString("X");
+                label.Text = TagContainer.Tags["ZONE"].Trim() + " " + (labelNumber++).ToString("X");
             }
 
             this.groupBoxRFIDPositionAlarms.Text = TagContainer.Tags["RFID-POSITION_ALARMS"];
-            tmpDoorCodeCounter = 1;
+            labelNumber = 1;
             foreach (Label label in rfidPositionCodeLabels)
             {
-                label.Text = TagContainer.Tags["CODE"].Trim() + " " + (tmpDoorCodeCounter++).ToString();
+                label.Text = TagContainer.Tags["CODE"].Trim() + " " + (labelNumber++).ToString();
             }
-            tmpDoorCodeCounter = 0;
+            labelNumber = 0;
             foreach (Label label in rfidPositionZoneLabels)
             {
-                label.Text = TagContainer.Tags["ZONE"].Trim() + " " + (tmpDoorCodeCounter++).ToString("X");
+                label.Text = TagContainer.Tags["ZONE"].Trim() + " " + (labelNumber++).ToString("X");
             }
         }
 

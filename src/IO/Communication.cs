@@ -85,12 +85,12 @@ namespace DTREX_2G_Programmer.IO
         {
             uint textarea_start = readParamFromTrex2G(tmpFile, Constants.PARAMETERS_BASE_ADDR + Constants.PARAM_ASSISTANCE_MENU_TEXTS_POINTER, 2);
 
-            uint nbrIdTexts = readParamFromTrex2G(tmpFile, Constants.PARAMETERS_BASE_ADDR + textarea_start, 2);
-            uint idTextsEndOffs = readParamFromTrex2G(tmpFile, Constants.PARAMETERS_BASE_ADDR + textarea_start + 2 + (nbrIdTexts-1)*2, 2);
+            uint nbrMenuTexts = readParamFromTrex2G(tmpFile, Constants.PARAMETERS_BASE_ADDR + textarea_start, 2);
+            uint lastMenuTextOffs = readParamFromTrex2G(tmpFile, Constants.PARAMETERS_BASE_ADDR + textarea_start + 2 + (nbrMenuTexts-1)*2, 2);
 
-            if (nbrIdTexts > 0)
+            if (nbrMenuTexts > 0)
             {
-                return textarea_start + idTextsEndOffs + 1 + readParamFromTrex2G(tmpFile, Constants.PARAMETERS_BASE_ADDR + textarea_start + idTextsEndOffs, 1)*2;
+                return textarea_start + lastMenuTextOffs + 1 + readParamFromTrex2G(tmpFile, Constants.PARAMETERS_BASE_ADDR + textarea_start + lastMenuTextOffs, 1)*2;
             }
             else
             {

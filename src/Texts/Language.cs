@@ -33,7 +33,7 @@ namespace DTREX_2G_Programmer.Texts
             List<string> languages = getLanguages();
             Dictionary<string, string> currentTable = new Dictionary<string,string>();
             int code;
-            string file;
+            string message;
             foreach( string language in languages )
             {
                 currentTable = getLanguageTable(language);
@@ -42,15 +42,15 @@ namespace DTREX_2G_Programmer.Texts
                     code = int.Parse(currentTable["LANGUAGE_CODE"]);
                     if (returnValue.ContainsKey(code))
                     {
-                        file = "";
-                        file += "Duplicate language code ";
-                        file += code;
-                        file += " found in ";
-                        file += returnValue[code];
-                        file += ".lang and ";
-                        file += language;
-                        file += ".lang. Please contact Acme Devices.";
-                        MessageBox.Show(file, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        message = "";
+                        message += "Duplicate language code ";
+                        message += code;
+                        message += " found in ";
+                        message += returnValue[code];
+                        message += ".lang and ";
+                        message += language;
+                        message += ".lang. Please contact Acme Devices.";
+                        MessageBox.Show(message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                     }
                     else
