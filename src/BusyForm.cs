@@ -95,7 +95,6 @@ namespace DTREX_2G_Programmer
 		{
 			Graphics g = e.Graphics;
 			g.FillRectangle(System.Drawing.Brushes.White, this.ClientRectangle);
-			string text = this.message; 
 			Font textFont = new Font("Arial", 16); 
 			StringFormat textFormat = new StringFormat(); 
 			textFormat.Alignment = StringAlignment.Center; 
@@ -103,7 +102,7 @@ namespace DTREX_2G_Programmer
 
 			System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height);
 			g.DrawRectangle(Pens.Black, rect);
-			g.DrawString(text, textFont, Brushes.Black,rect,textFormat);
+			g.DrawString(this.message, textFont, Brushes.Black,rect,textFormat);
 			textFont.Dispose();
 		}
 

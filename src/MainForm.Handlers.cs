@@ -28,8 +28,7 @@ namespace DTREX_2G_Programmer {
 
 			// 'Technical' tab
 			if (device.serialNbr != 0) {
-				string tmpCompVer = device.compatibilityVersion.ToString() + "." + device.subVersion.ToString();
-				textBoxTechnicalFirmwareVersion.Text			= tmpCompVer;
+				textBoxTechnicalFirmwareVersion.Text			= device.compatibilityVersion.ToString() + "." + device.subVersion.ToString();
 				textBoxTechnicalSerialNbr.Text					= device.serialNbr.ToString();
 				textBoxTechnicalRadioCalibration.Text			= device.radioCalibration.ToString();
 			}
@@ -50,13 +49,13 @@ namespace DTREX_2G_Programmer {
 			unsignedTextboxPersonnelLocationGroupsLimit.Text	= device.personnelLocationGroupsLimit.ToString();
 			maskedTextBoxFunctionsAssistanceButtonDelay.Text	= ((float)device.assistanceButtonDelay / 10).ToString("F1");
 			uint i;
-			int o, ri;
+			int o;
 			for (i = 0; i < 6; i++) {
 				o = (i > 0 ? (int)i + 2 : 0);
 				dataGridViewAssistanceMenuItems.Rows.Add();
-				dataGridViewAssistanceMenuItems.Rows[ri = (int)i].Cells[0].Value = static_alarmtypes[device.genericAlarmTypes[o]];
+				dataGridViewAssistanceMenuItems.Rows[(int)i].Cells[0].Value = static_alarmtypes[device.genericAlarmTypes[o]];
 				if (device.assistancemenutexts.ContainsKey(i + 1)) {
-					dataGridViewAssistanceMenuItems.Rows[ri].Cells[1].Value	= device.assistancemenutexts[i + 1];
+					dataGridViewAssistanceMenuItems.Rows[(int)i].Cells[1].Value	= device.assistancemenutexts[i + 1];
 				}
 			}
 			dataGridViewAssistanceMenuItems.PerformLayout();
@@ -91,17 +90,17 @@ namespace DTREX_2G_Programmer {
 
 			// 'Indications' tab
 			comboBoxIndicationsVibrator.SelectedIndex			= (int)device.vibrationEnabled;
-			int tmpi = -1;
-			for (int i1 = 0; i1 < 3; i1++) {
-				if (device.vibrationDuration == DTREX_2G_Programmer.Core.Constants.VIBRATION_DURATIONS[i1]) {
-					tmpi										= i1;
+			int selectedProfile = -1;
+			for (int profile = 0; profile < 3; profile++) {
+				if (device.vibrationDuration == Constants.VIBRATION_DURATIONS[profile]) {
+					selectedProfile								= profile;
 					break;
 				}
 			}
-			if (tmpi == -1) {
-				tmpi										= 1;
+			if (selectedProfile == -1) {
+				selectedProfile								= 1;
 			}
-			comboBoxIndicationsVibratorProfile.SelectedIndex	= tmpi;
+			comboBoxIndicationsVibratorProfile.SelectedIndex	= selectedProfile;
 
 		    comboBoxIndicationsBacklight.SelectedIndex			= (int)device.lightMode - 1;
 		    comboBoxIndicationsBacklightDuration.SelectedIndex	= Math.Max(0,
@@ -760,9 +759,9 @@ namespace DTREX_2G_Programmer {
 		private void comboBoxIndicationsVibratorProfile_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int				tmpinx							= comboBoxIndicationsVibratorProfile.SelectedIndex;
-			device.vibrationDuration						= DTREX_2G_Programmer.Core.Constants.VIBRATION_DURATIONS[tmpinx];
-			device.vibrationInterval						= DTREX_2G_Programmer.Core.Constants.VIBRATION_INTERVALS[tmpinx];
-			device.vibrationCount							= DTREX_2G_Programmer.Core.Constants.VIBRATION_COUNTS[tmpinx];
+			device.vibrationDuration						= Constants.VIBRATION_DURATIONS[tmpinx];
+			device.vibrationInterval						= Constants.VIBRATION_INTERVALS[tmpinx];
+			device.vibrationCount							= Constants.VIBRATION_COUNTS[tmpinx];
 		}
 
 		private void comboBoxIndicationsBacklight_SelectedIndexChanged(object sender, EventArgs e)

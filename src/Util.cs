@@ -68,9 +68,7 @@ namespace DTREX_2G_Programmer
                 dest = 0;
                 return true;
             }
-            bool parsed = UInt32.TryParse(nbr, NumberStyles.HexNumber, CultureInfo.InvariantCulture.NumberFormat, out dest);
-
-            return parsed;
+            return UInt32.TryParse(nbr, NumberStyles.HexNumber, CultureInfo.InvariantCulture.NumberFormat, out dest);
         }
 
         /** 
