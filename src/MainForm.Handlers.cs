@@ -114,19 +114,19 @@ namespace DTREX_2G_Programmer {
 			unsignedTextboxRFIDRadioInactivityAfterTx.Text		= device.rfidRadioInactivityPeriod.ToString();
 			checkBoxRFIDTxExtended.Checked						= (device.rfidExtendedMessages == 0 ? false : true);
 			unsignedTextboxRFIDFieldPresentTimeout.Text			= device.rfidFieldPresentTimeout.ToString();
-			for (i = 0; i < 8; i++) {
+			for (i = 0; i < Constants.NBR_RFID_ALARM_CODES; i++) {
 				rfidAlarmCodeBoxes[i].Text						= (device.rfidAlarmCodes[i] == 0 ? "" : device.rfidAlarmCodes[i].ToString("X4"));
 			}
 			uint zones											= device.rfidAlarmZones;
-			for (i = 0; i < 16; i++) {
+			for (i = 0; i < Constants.NBR_RFID_ALARM_ZONES; i++) {
 				rfidAlarmZoneBoxes[i].Checked					= ((zones & 1) == 1);
 				zones>>=1;
 			}
-			for (i = 0; i < 8; i++) {
+			for (i = 0; i < Constants.NBR_RFID_DOOR_OPENING_CODES; i++) {
 				rfidDoorCodeBoxes[i].Text						= (device.rfidDoorCodes[i] == 0 ? "" : device.rfidDoorCodes[i].ToString("X4"));
 			}
 			zones												= device.rfidDoorZones;
-			for (i = 0; i < 16; i++) {
+			for (i = 0; i < Constants.NBR_RFID_DOOR_OPENING_ZONES; i++) {
 				rfidDoorZoneBoxes[i].Checked					= ((zones & 1) == 1);
 				zones>>=1;
 			}
@@ -185,7 +185,7 @@ namespace DTREX_2G_Programmer {
 					reader.readDTREX2GConfig(ofd.FileName);
 					openFilepath						= ofd.FileName;
 					string[]	tmp						= openFilepath.Split(Path.DirectorySeparatorChar);
-					Text									= tmp[tmp.Length-1] + " - D-TREX 2G Programmer";
+					Text									= tmp[tmp.Length-1] + " - " + formTitle;
 					writeToTREX2GToolStripMenuItem.Enabled = true;
 					fillFields();
 
@@ -240,7 +240,7 @@ namespace DTREX_2G_Programmer {
 				openFilepath									= sfd.FileName;
 				doSave(openFilepath);
 				string[]	tmp									= openFilepath.Split(Path.DirectorySeparatorChar);
-				Text											= tmp[tmp.Length-1] + " - D-TREX 2G Programmer";
+				Text											= tmp[tmp.Length-1] + " - " + formTitle;
 
 				Properties.Settings.Default.LastConfigDir		= Path.GetDirectoryName(sfd.FileName);
 				Properties.Settings.Default.Save();
@@ -318,8 +318,8 @@ namespace DTREX_2G_Programmer {
 			}
 
 			// Check. Is this the form of product we expected?.
-			uint				product						= IO.Communication.readParamFromTrex2G(tmpBin, 0x3409, 1);
-			if (product != 0x22) {
+			uint				product						= IO.Communication.readParamFromTrex2G(tmpBin, Constants.getParamAddr(Constants.PARAM_PRODUCT_NUMBER), 1);
+			if (product != Constants.PRODUCT_DTREX2G) {
 				string			productname;
 				if ( product_names.ContainsKey(product)) {
 					productname								= product_names[product];
@@ -337,7 +337,7 @@ namespace DTREX_2G_Programmer {
 			set_status(TagContainer.Tags["INFO-READING_CONFIG"], true);
 
 			uint nbrToRead										= IO.Communication.getParamAreaSizeFromTrex2G(tmpBin);
-			res													+= IO.Communication.readFromTrex2G(tmpConfig, 0x2000, nbrToRead);
+			res													+= IO.Communication.readFromTrex2G(tmpConfig, Constants.PARAMETERS_BASE_ADDR, nbrToRead);
 			if (res != 0) {
 				IO.Communication.disconnect();
 				MessageBox.Show(TagContainer.Tags["ERROR-READ_PROBLEM"],
@@ -358,9 +358,9 @@ namespace DTREX_2G_Programmer {
 			// Get the external memory version
 			// -------------------------------
 			string		emver									= 
-				((byte)IO.Communication.readParamFromTrex2G(tmpBin, 0x30000000, 1)).ToString() + ".";
+				IO.Communication.readParamFromTrex2G(tmpBin, Constants.EXTFLASH_BASE_ADDR, 1).ToString() + ".";
 			emver												+= 
-				((byte)IO.Communication.readParamFromTrex2G(tmpBin, 0x30000001, 1)).ToString();
+				IO.Communication.readParamFromTrex2G(tmpBin, Constants.EXTFLASH_BASE_ADDR + 1, 1).ToString();
 			textBoxTechnicalExtmemVersion.Text					= emver;
 
 			IO.Communication.disconnect();
@@ -391,8 +391,8 @@ namespace DTREX_2G_Programmer {
 			}
 
 			// Check. Is this the form of product we expected?.
-			uint	product										= IO.Communication.readParamFromTrex2G(tmpBin, 0x3409, 1);
-			if (product != 0x22) {
+			uint	product										= IO.Communication.readParamFromTrex2G(tmpBin, Constants.getParamAddr(Constants.PARAM_PRODUCT_NUMBER), 1);
+			if (product != Constants.PRODUCT_DTREX2G) {
 				string			productname;
 				if ( product_names.ContainsKey(product)) {
 					productname								= product_names[product];
@@ -415,21 +415,21 @@ namespace DTREX_2G_Programmer {
 			set_status(TagContainer.Tags["INFO-WRITING_CONFIG"], true);
 
 			// Save off the read-only data (1 byte at a time).
-			for (uint bt = 0x1400;
-				bt <= 0x140F; bt++ ) {
-					device.readonly_area[bt - 0x1400]	=
-						(byte)IO.Communication.readParamFromTrex2G(tmpBin, 0x2000 + bt, 1);
+			for (uint bt = Constants.PARAMETERS_READONLY_START;
+				bt <= Constants.PARAMETERS_READONLY_END; bt++ ) {
+					device.readonly_area[bt - Constants.PARAMETERS_READONLY_START]	=
+						(byte)IO.Communication.readParamFromTrex2G(tmpBin, Constants.getParamAddr(bt), 1);
 				}
 			// Save off the read-only data (1 byte at a time).
-			for (uint bt = 0x1470;
-				bt <= 0x147F; bt++ ) {
-					device.readonly_area2[bt - 0x1470] =
-						(byte)IO.Communication.readParamFromTrex2G(tmpBin, 0x2000 + bt, 1);
+			for (uint bt = Constants.PARAMETERS_READONLY2_START;
+				bt <= Constants.PARAMETERS_READONLY2_END; bt++ ) {
+					device.readonly_area2[bt - Constants.PARAMETERS_READONLY2_START] =
+						(byte)IO.Communication.readParamFromTrex2G(tmpBin, Constants.getParamAddr(bt), 1);
 				}
 
 			// Create the tmpOut file and write to the unit.
 			writer.writeTREX2GConfig(tmpOut);
-			res													+= IO.Communication.writeToTrex2G(tmpOut, 0x2000);
+			res													+= IO.Communication.writeToTrex2G(tmpOut, Constants.PARAMETERS_BASE_ADDR);
 			File.Delete(tmpOut);
 
 			if (res != 0) {

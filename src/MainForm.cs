@@ -301,16 +301,16 @@ namespace DTREX_2G_Programmer
             if ( !Directory.Exists( workDir ) )
                 Directory.CreateDirectory( workDir );
             openFilepath = null;
-			tmpBin = workDir + "\\tmp.bin";
-			tmpConfig = workDir + "\\tmpcfg.bin";
-			tmpOut = workDir + "\\out.bin";
+			tmpBin = workDir + "\\" + Constants.TMP_BIN;
+			tmpConfig = workDir + "\\" + Constants.TMP_CONFIG;
+			tmpOut = workDir + "\\" + Constants.TMP_OUT;
 
 
             //
             // Initialize reader and writer
             //
             if ( Properties.Settings.Default.DefaultConfig.Length == 0 )
-                defaultConfig = Util.GetCommonDocumentsFolder() + "\\NEAT\\D-TREX 2G Config\\default.Dtrex2g";
+                defaultConfig = Util.GetCommonDocumentsFolder() + "\\NEAT\\D-TREX 2G Config\\" + Constants.DEFAULT_CFG;
             else
                 defaultConfig = Properties.Settings.Default.DefaultConfig;
             device = new DTREX2G();
@@ -379,9 +379,9 @@ namespace DTREX_2G_Programmer
             bf = null;
             languageColdStart = false;
             this.product_names = new Dictionary<uint, string>();
-            this.product_names.Add( 32, "TREX 2G" );
-            this.product_names.Add( 33, "HOME 2G" );
-            this.product_names.Add( 34, "D-TREX 2G" );
+            this.product_names.Add( Constants.PRODUCT_TREX2G, "TREX 2G" );
+            this.product_names.Add( Constants.PRODUCT_HOME2G, "HOME 2G" );
+            this.product_names.Add( Constants.PRODUCT_DTREX2G, "D-TREX 2G" );
         }
 
 		private void MainForm_FormClosing( object sender, FormClosingEventArgs e )

@@ -243,7 +243,7 @@ namespace DTREX_2G_Programmer
 			if (!Programming.tryConnect())
 				return false;
 
-			uint product = Programming.readByteFromTREX2G(0x3409, workDir);
+			uint product = Programming.readByteFromTREX2G((int)Constants.getParamAddr(Constants.PARAM_PRODUCT_NUMBER), workDir);
 			if (product != Constants.PRODUCT_DTREX2G)
 			{
 				string productname = product == Constants.PRODUCT_TREX2G ? "TREX 2G" : product == Constants.PRODUCT_HOME2G ? "HOME 2G" : "?";

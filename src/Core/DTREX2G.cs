@@ -105,8 +105,8 @@ namespace DTREX_2G_Programmer.Core
 
             genericRadioCodes = new uint[8];
             genericAlarmTypes = new uint[8];
-            rfidAlarmCodes = new uint[8];
-            rfidDoorCodes = new uint[8];
+            rfidAlarmCodes = new uint[Constants.NBR_RFID_ALARM_CODES];
+            rfidDoorCodes = new uint[Constants.NBR_RFID_DOOR_OPENING_CODES];
 
             signalTypes = new SignalType[3];
             signalTypes[0] = new SignalType();
