@@ -455,7 +455,7 @@ namespace DTREX_2G_Programmer {
 		}
 
 		//==========================================================================================
-		// 'Firmware Upgrade' entry from 'Firmware' menu
+		// 'Firmware Upgrade' entry from 'Communication' menu
 		//-----------------------------------------------
 		
 		private void firmwareUpgradeToolStripMenuItem_Click(object sender, EventArgs e)
@@ -468,7 +468,7 @@ namespace DTREX_2G_Programmer {
 		}
 
 		//==========================================================================================
-		// 'About' entry from 'Applications' menu
+		// 'About' entry from 'Help' menu
 		//----------------------------------------
 
 		private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
@@ -682,7 +682,7 @@ namespace DTREX_2G_Programmer {
 		#endregion
 
 		//==========================================================================================
-		// Signal Type 1
+		// Signal Types
 		//---------------
 
 		#region 
